@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Common.SharedObject
+{
+    [DataContract, Flags]
+    public enum FilmographyType
+    {
+        [EnumMember]
+        Director,
+
+        [EnumMember]
+        Actor,
+
+        [EnumMember]
+        ScriptWriter,
+
+        [EnumMember]
+        Producer,
+
+        [EnumMember]
+        Music,
+
+        /// <summary>
+        /// Without EnumMember, DataContractSerializer cannot serialize this value.
+        /// </summary>
+        Participant
+    }
+}
