@@ -21,9 +21,7 @@ namespace Common.SharedObject
         [EnumMember]
         Music,
 
-        /// <summary>
-        /// Without EnumMember, DataContractSerializer cannot serialize this value.
-        /// </summary>
+        [EnumMember]
         Participant
     }
 }
