@@ -21,8 +21,9 @@ namespace Common.Tests
                 foreach (var name in Enum.GetNames(enumType))
                 {
                     var value = Enum.Parse(enumType, name);
-                    Assert.Equal(name, Write(enumType, value).Value);
-                    Assert.Equal(value, Read(enumType, Write(enumType, value)));
+                    var member = Write(enumType, value);
+                    Assert.Equal(name, member.Value);
+                    Assert.Equal(value, Read(enumType, member));
                 }
             }
 
