@@ -7,21 +7,21 @@ namespace Common.SharedObject
     public enum FilmographyType
     {
         [EnumMember]
-        Director,
+        Director = 1,
 
         [EnumMember]
-        Actor,
+        Actor = 2,
 
         [EnumMember]
-        ScriptWriter,
+        ScriptWriter = 4,
 
         [EnumMember]
-        Producer,
+        Producer = 8,
 
         [EnumMember]
-        Music,
+        Music = 16,
 
         [EnumMember]
-        Participant
+        Participant = 32
     }
 }

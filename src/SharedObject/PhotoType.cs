@@ -9,14 +9,11 @@ namespace Common.SharedObject
     [DataContract, Flags]
     public enum PhotoType
     {
-        /// <summary>
-        /// Values are implicit: poster is 0 and image is 1.
-        /// </summary>
         [EnumMember]
-        poster,
+        poster = 1,
 
 
         [EnumMember]
-        image
+        image = 2
     }
 }

@@ -9,20 +9,17 @@ namespace Common.SharedObject
     [DataContract, Flags]
     public enum VideoType
     {
-        /// <summary>
-        /// Implicit values 0 to 3: trailer|emission gives 1|2 = 3, extract.
-        /// </summary>
         [EnumMember]
-        teaser,
+        teaser = 1,
 
 
         [EnumMember]
-        trailer,
+        trailer = 2,
 
         [EnumMember]
-        emission,
+        emission = 4,
 
         [EnumMember]
-        extract
+        extract = 8
     }
 }

@@ -27,10 +27,14 @@ namespace Common.Tests
                 }
             }
 
-            var both = FilmStatus.InProduction | FilmStatus.ProductionCompleted;
-            var written = Write(typeof(FilmStatus), both);
-            Assert.Equal("InProduction ProductionCompleted", written.Value);
-            Assert.Equal(both, Read(typeof(FilmStatus), written));
+            foreach (var flagsType in enumTypes.Where(type => type.IsDefined(typeof(FlagsAttribute), false)))
+            {
+                var all = Enum.ToObject(flagsType, Enum.GetValues(flagsType).Cast<object>()
+                    .Aggregate(0L, (flags, value) => flags | Convert.ToInt64(value)));
+                var written = Write(flagsType, all);
+                Assert.Equal(string.Join(" ", Enum.GetNames(flagsType)), written.Value);
+                Assert.Equal(all, Read(flagsType, written));
+            }
         }
 
         private static XElement Write(Type type, object value)
